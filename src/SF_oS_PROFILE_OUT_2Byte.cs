@@ -30,7 +30,7 @@ public class SF_oS_PROFILE_OUT_2Byte
     [__FieldAttribute(FieldType.HiddenConst, 0, 0, 0, false)]
     public static byte __CONST_SAFEBYTE_0;
     [__FieldAttribute(FieldType.HiddenConst, -1, 0, 0, false)]
-    public static short __CONST_SAFEINT_1;
+    public static short __CONST_SAFEINT_1 = -1;
     [__FieldAttribute(FieldType.HiddenConst, 0, 0, 0, false)]
     public static short __CONST_SAFEINT_0;
     [__FieldAttribute(FieldType.HiddenConst, 0, 0, 0, false)]
